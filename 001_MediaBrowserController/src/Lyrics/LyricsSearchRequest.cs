@@ -1,0 +1,11 @@
+using MediaBrowser.Controller.Providers;
+
+namespace MediaBrowser.Controller.Lyrics
+{
+    /// <summary>
+    /// Defines a lyric search request.
+    /// </summary>
+    public class LyricsSearchRequest : SongInfo
+    {
+    }
+}
