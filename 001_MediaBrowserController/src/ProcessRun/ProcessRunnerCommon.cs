@@ -94,10 +94,6 @@ namespace MediaBrowser.Controller.ProcessRun
             base.OnExtensionError(ex, extension, methodName);
         }
 
-        /// <summary>
-        /// Both branches log at Info with the same text, so a zero and a non-zero exit look the
-        /// same in the log.
-        /// </summary>
         protected override void OnProcessExit(int exitCode)
         {
             if (exitCode == 0)
@@ -106,7 +102,7 @@ namespace MediaBrowser.Controller.ProcessRun
             }
             else
             {
-                Logger.Info("ProcessRun '{0}' Process exited with code {1}", Name, exitCode);
+                Logger.Error("ProcessRun '{0}' Process exited with code {1}", Name, exitCode);
             }
 
             base.OnProcessExit(exitCode);
