@@ -27,6 +27,10 @@ namespace MediaBrowser.Model.IO
         string GetDirectoryName(string path);
 
         Stream GetFileStream(string path, FileOpenMode mode, FileAccessMode access, FileShareMode share, bool isAsync);
+
+        bool ContainsSubPath(ReadOnlySpan<char> parentPath, ReadOnlySpan<char> path);
+
+        void CopyFile(string source, string target, bool overwrite);
     }
 
     public class FileSystem : IFileSystem
@@ -39,5 +43,13 @@ namespace MediaBrowser.Model.IO
         {
             return new FileStream(path, (FileMode)mode, (FileAccess)access, (FileShare)share, 4096, isAsync);
         }
+
+        public bool ContainsSubPath(ReadOnlySpan<char> parentPath, ReadOnlySpan<char> path)
+        {
+            var parent = Path.GetFullPath(parentPath.ToString()).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            return Path.GetFullPath(path.ToString()).StartsWith(parent, StringComparison.Ordinal);
+        }
+
+        public void CopyFile(string source, string target, bool overwrite) => File.Copy(source, target, overwrite);
     }
 }
