@@ -45,7 +45,7 @@ namespace Tests
 
         public long Size { get; set; }
 
-        public bool Enabled { get; set; }
+        public bool EnableHDRSupport { get; set; }
 
         public bool? AutoStart { get; set; }
 
@@ -77,7 +77,7 @@ namespace Tests
             Assert.True(Editor<EditorText>(root, "Title").AllowEmpty);
             Assert.False(Editor<EditorText>(root, "Host").AllowEmpty);
             Assert.Equal(EditorTypes.FilePath, Editor<EditorFilePicker>(root, "LogFile").EditorType);
-            Editor<EditorBoolean>(root, "Enabled");
+            Assert.Equal("Enable HDR Support", Editor<EditorBoolean>(root, "EnableHDRSupport").DisplayName);
             Assert.Equal(EditorTypes.Date, Editor<EditorDateTime>(root, "Since").EditorType);
 
             var port = Editor<EditorNumeric>(root, "Port");
@@ -97,8 +97,7 @@ namespace Tests
             Assert.Equal("Child.Name", Editor<EditorText>(child, "Name").Id);
 
             Assert.DoesNotContain(root.EditorItems, e => e.Name == "Secret" || e.Name == "Version");
-            Assert.Equal("Server Port", new EditorText("ServerPort", null).DisplayName);
-            Assert.Equal("Enable HDR Support", new EditorText("EnableHDRSupport", null).DisplayName);
+            Assert.Equal("Log File", Editor<EditorFilePicker>(root, "LogFile").DisplayName);
         }
 
         [Fact]

@@ -141,17 +141,20 @@ namespace Tests
         {
             public List<string> Calls { get; } = new List<string>();
 
-            public event EventHandler<RunningProcessesChangedEventArgs> RunningProcessesChanged;
+            public event EventHandler<RunningProcessesChangedEventArgs> RunningProcessesChanged
+            {
+                add { }
+                remove { }
+            }
 
             public void RegisterProcess(ProcessRunnerCommon processRunner, bool isHidden)
             {
                 Calls.Add("register " + processRunner.Name);
-                RunningProcessesChanged?.Invoke(this, new RunningProcessesChangedEventArgs(RunningProcessesChangedEventArgs.ProcessChangeType.Added, processRunner));
             }
 
             public void UnregisterProcess(ProcessRunnerCommon processRunner)
             {
-                Calls.Add("unregister " + processRunner?.Name);
+                Calls.Add("unregister " + processRunner.Name);
             }
         }
 
