@@ -7,6 +7,7 @@ using MediaBrowser.Model.Media.Attributes;
 using MediaBrowser.Model.Media.Enums;
 using MediaBrowser.Model.Media.Streams;
 using MediaBrowser.Model.Media.Types;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace Tests
@@ -67,6 +68,9 @@ namespace Tests
             Assert.Equal(MediaKind.Video, new VideoStream().MediaKind);
             Assert.Equal(MediaKind.Video, new VideoStreamH264().MediaKind);
             Assert.Equal(MediaKind.Subtitle, new SubtitleStream().MediaKind);
+
+            Assert.Equal(VideoMediaTypes.h264, JsonConvert.DeserializeObject<VideoStream>("{\"VideoCodec\":\"h264\"}").VideoCodec);
+            Assert.Equal(SubtitleMediaTypes.srt, JsonConvert.DeserializeObject<SubtitleStream>("{\"SubtitleCodec\":\"srt\"}").SubtitleCodec);
         }
 
         [Fact]

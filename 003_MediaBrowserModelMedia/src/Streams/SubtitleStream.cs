@@ -11,10 +11,10 @@ namespace MediaBrowser.Model.Media.Streams
         public override MediaKind MediaKind { get; } = MediaKind.Subtitle;
 
         /// <summary>
-        /// Gets the subtitle codec.
+        /// Gets or sets the subtitle codec.
         /// </summary>
         /// <value>The subtitle codec.</value>
-        public SubtitleMediaTypes SubtitleCodec { get; }
+        public SubtitleMediaTypes SubtitleCodec { get; set; }
 
         /// <summary>
         /// Gets or sets the extradata.

@@ -12,10 +12,10 @@ namespace MediaBrowser.Model.Media.Streams
         public override MediaKind MediaKind { get; } = MediaKind.Video;
 
         /// <summary>
-        /// Gets the video codec.
+        /// Gets or sets the video codec.
         /// </summary>
         /// <value>The video codec.</value>
-        public VideoMediaTypes VideoCodec { get; }
+        public VideoMediaTypes VideoCodec { get; set; }
 
         /// <summary>
         /// Gets or sets the color transfer.
