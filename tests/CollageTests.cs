@@ -65,7 +65,7 @@ namespace Tests
 
             var key = new Uri(offer.Path).Host;
             var response = await providerManager.LazyImageProviders.Single(p => p.Key == key).GetImage(item, type, CancellationToken.None);
-            Assert.True(response.HasImage);
+            Assert.Equal(response.Path != null, response.HasImage);
             return response.Path;
         }
 
@@ -91,6 +91,10 @@ namespace Tests
             Assert.Equal("400x600", File.ReadLines(collage).First());
             Assert.Equal(new[] { "album.jpg", "movie.jpg", "series.jpg" }, Sources(collage));
             Assert.Null(await GetCollage(provider, new BoxSet()));
+
+            var remoteOnly = new BoxSet();
+            remoteOnly.AddChild(new Movie { ImageInfos = { new ItemImageInfo { Type = ImageType.Primary, Path = "http://images.invalid/movie.jpg" } } });
+            Assert.Null(await GetCollage(provider, remoteOnly));
         }
 
         [Fact]

@@ -103,7 +103,7 @@ namespace MediaBrowser.Providers.Images
 
                 return new DynamicImageResponse
                 {
-                    HasImage = true,
+                    HasImage = path != null,
                     Path = path,
                     Format = format
                 };
@@ -136,7 +136,7 @@ namespace MediaBrowser.Providers.Images
 
             return new DynamicImageResponse
             {
-                HasImage = true,
+                HasImage = collageImagePath != null,
                 Path = collageImagePath,
                 Format = format
             };
