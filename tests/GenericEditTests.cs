@@ -53,6 +53,10 @@ namespace Tests
 
         public DateTime Since { get; set; }
 
+        public string[] Paths { get; set; } = { "/media" };
+
+        public TimeSpan Delay { get; set; }
+
         public ChildOptions Child { get; set; } = new ChildOptions();
 
         [IgnoreDataMember]
@@ -96,7 +100,7 @@ namespace Tests
             var child = Editor<EditorGroup>(root, "Child");
             Assert.Equal("Child.Name", Editor<EditorText>(child, "Name").Id);
 
-            Assert.DoesNotContain(root.EditorItems, e => e.Name == "Secret" || e.Name == "Version");
+            Assert.DoesNotContain(root.EditorItems, e => e.Name == "Secret" || e.Name == "Version" || e.Name == "Paths" || e.Name == "Delay");
             Assert.Equal("Log File", Editor<EditorFilePicker>(root, "LogFile").DisplayName);
         }
 
@@ -117,14 +121,15 @@ namespace Tests
         [Fact]
         public void GetChangesFromDefaultListsTheChangedValues()
         {
-            var options = new TestOptions { Port = 42, Title = "" };
+            var options = new TestOptions { Port = 42, Title = "", Paths = new[] { "/films" }, Delay = TimeSpan.FromSeconds(90) };
             options.Child.Name = "renamed";
 
             var changes = options.GetChangesFromDefault();
 
-            Assert.Equal(new[] { "TestOptions.Port", "TestOptions.Child.Name" }, changes.Select(c => c.PropertyPath));
+            Assert.Equal(new[] { "TestOptions.Port", "TestOptions.Paths", "TestOptions.Delay", "TestOptions.Child.Name" }, changes.Select(c => c.PropertyPath));
+            Assert.Empty(new TestOptions().GetChangesFromDefault());
             Assert.Equal(("8", "42"), (changes[0].OldString, changes[0].NewString));
-            Assert.Equal("TestOptions.Child.Name: Original: child Actual: renamed", changes[1].ToString());
+            Assert.Equal("TestOptions.Child.Name: Original: child Actual: renamed", changes[3].ToString());
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -58,7 +59,7 @@ namespace MediaBrowser.Controller.GenericEdit.Factory
                 var typeCode = System.Type.GetTypeCode(Nullable.GetUnderlyingType(descriptor.PropertyType) ?? descriptor.PropertyType);
                 // Same child test as the change detector; a nested object with no properties gets
                 // no editor at all.
-                var hasChildren = typeCode == TypeCode.Object && descriptor.GetChildProperties()?.Count > 0;
+                var hasChildren = typeCode == TypeCode.Object && !descriptor.PropertyType.IsValueType && !typeof(IEnumerable).IsAssignableFrom(descriptor.PropertyType) && descriptor.GetChildProperties()?.Count > 0;
 
                 var isIgnored = descriptor.Attributes.OfType<IgnoreDataMemberAttribute>().Any() ||
                                 descriptor.Attributes

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -53,9 +54,9 @@ namespace MediaBrowser.Controller.GenericEdit.PropertyDiff
             {
                 // is this a type that can support child properties
                 var typeCode = Type.GetTypeCode(Nullable.GetUnderlyingType(descriptor.PropertyType) ?? descriptor.PropertyType);
-                // Only object-typed properties with child descriptors are recursed; strings,
-                // numbers, dates and enums are compared directly.
-                var hasChildren = typeCode == TypeCode.Object && descriptor.GetChildProperties()?.Count > 0;
+                // Only class-typed properties with child descriptors are recursed; strings,
+                // numbers, dates, enums, structs and collections are compared directly.
+                var hasChildren = typeCode == TypeCode.Object && !descriptor.PropertyType.IsValueType && !typeof(IEnumerable).IsAssignableFrom(descriptor.PropertyType) && descriptor.GetChildProperties()?.Count > 0;
 
                 // Both the model's own ignore attribute and the framework one exclude a property.
                 var isIgnored = descriptor.Attributes.OfType<IgnoreDataMemberAttribute>().Any() ||
@@ -117,7 +118,7 @@ namespace MediaBrowser.Controller.GenericEdit.PropertyDiff
                     else if (oldValue != null || newValue != null)
                     {
                         // check for difference
-                        if (oldValue == null || !oldValue.Equals(newValue))
+                        if (oldValue == null || !(oldValue is IEnumerable oldItems && newValue is IEnumerable newItems ? oldItems.Cast<object>().SequenceEqual(newItems.Cast<object>()) : oldValue.Equals(newValue)))
                         {
                             var info = new PropertyChangeInfo()
                             {
@@ -130,9 +131,9 @@ namespace MediaBrowser.Controller.GenericEdit.PropertyDiff
                                 OldString = oldValue?.ToString(),
                                 NewString = newValue?.ToString()
                             };
-                            // Uses Equals of the old value, so reference types without value
-                            // equality are reported as changed whenever they are different
-                            // instances.
+                            // Collections are compared item by item; other values use Equals of
+                            // the old value, so reference types without value equality are
+                            // reported as changed whenever they are different instances.
                             changes.Add(info);
                         }
                     }
