@@ -1,4 +1,4 @@
-// Uses each part once, and does the media server's part for the providers of part 004.
+// Uses each part once, and does the media server's part for the providers of MediaBrowser.Providers.
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -32,7 +32,7 @@ var folder = Path.Combine(Path.GetTempPath(), "parts-example-" + Guid.NewGuid().
 Directory.CreateDirectory(folder);
 Console.WriteLine("Working in " + folder);
 
-// Part 001: the editor tree, the change list and JSON.
+// MediaBrowser.Controller: the editor tree, the change list and JSON.
 var options = new ExampleOptions();
 foreach (var editor in options.CreateEditContainer().EditorRoot.EditorItems)
 {
@@ -49,7 +49,7 @@ foreach (var change in options.GetChangesFromDefault())
 var loaded = (ExampleOptions)options.DeserializeFromJsonString("{\"Port\":8200}", new NewtonsoftJsonSerializer());
 Console.WriteLine("Loaded from JSON: Port " + loaded.Port);
 
-// Part 001: a program run with a log file, CPU statistics, registration and the encoder environment.
+// MediaBrowser.Controller: a program run with a log file, CPU statistics, registration and the encoder environment.
 var encoder = new FfmpegConfiguration("ffmpeg", "ffprobe", "ffdetect", new[] { new FfmpegConfiguration.VariableSetting("GREETING", "hello") });
 var startInfo = new ProcessStartInfo("sh", "-c \"echo $GREETING from sh; echo a warning 1>&2\"");
 encoder.ApplyVariables(startInfo);
@@ -65,11 +65,11 @@ using (var runner = new ExampleRunner(logFile))
 
 Console.WriteLine("Log file: " + string.Join(" | ", File.ReadAllLines(logFile)));
 
-// Parts 002 and 003.
+// MediaBrowser.Common.Extensions and MediaBrowser.Model.Media.
 Console.WriteLine("90.seconds() = " + 90.seconds() + ", 1.5.minutes() = " + 1.5.minutes());
 Console.WriteLine("BitRate.FromMbps(1.5) = " + BitRate.FromMbps(1.5) + ", " + new ResolutionWithRate(1920, 1080, 30));
 
-// Part 004: the host's part. Items with image files, the four provider pairs, and each collage.
+// MediaBrowser.Providers: the host's part. Items with image files, the four provider pairs, and each collage.
 T WithImage<T>(T item, string fileName) where T : BaseItem
 {
     var path = Path.Combine(folder, fileName);
@@ -120,7 +120,7 @@ foreach (var item in new BaseItem[] { boxSet, playlist, genre, library })
     }
 }
 
-// Part 004: a box set's metadata refresh, and the served configuration.
+// MediaBrowser.Providers: a box set's metadata refresh, and the served configuration.
 var configurationManager = new ServerConfigurationManager();
 configurationManager.AddParts(new[] { new ConfigurationFactory() });
 var metadataService = new BoxSetMetadataService(configurationManager, new TextWriterLogger(Console.Out), providerManager, fileSystem, null, libraryManager);
