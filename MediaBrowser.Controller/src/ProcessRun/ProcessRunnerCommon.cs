@@ -25,8 +25,6 @@ namespace MediaBrowser.Controller.ProcessRun
             this.writeStandardError = writeStandardError;
             this.writeStandardOutput = writeStandardOutput;
             this.enableProcessStats = enableProcessStats;
-            Logger = logger;
-            this.enableProcessStats = enableProcessStats;
             FileSystem = fileSystem;
         }
 
