@@ -73,13 +73,13 @@ namespace MediaBrowser.Controller.ProcessRun
         {
             get
             {
-                List<IProcessRunExtension> t;
+                List<IProcessRunExtension> extensionsCopy;
                 lock (syncObj)
                 {
-                    t = extensions.ToList();
+                    extensionsCopy = extensions.ToList();
                 }
 
-                return new ReadOnlyCollection<IProcessRunExtension>(t);
+                return new ReadOnlyCollection<IProcessRunExtension>(extensionsCopy);
             }
         }
 

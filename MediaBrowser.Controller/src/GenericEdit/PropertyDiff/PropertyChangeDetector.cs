@@ -48,7 +48,7 @@ namespace MediaBrowser.Controller.GenericEdit.PropertyDiff
         static List<PropertyChangeInfo> DetectChangesRecursive(PropertyDescriptorCollection descriptors, object oldObject, object newObject, string parentPath, EditorBuildOptions options)
         {
             var changes = new List<PropertyChangeInfo>();
-            var childTypes = new List<PropertyChangeInfo>();
+            var childObjectChanges = new List<PropertyChangeInfo>();
 
             foreach (PropertyDescriptor descriptor in descriptors)
             {
@@ -113,7 +113,7 @@ namespace MediaBrowser.Controller.GenericEdit.PropertyDiff
                         var childChanges = DetectChangesRecursive(descriptor.GetChildProperties(), oldValue, newValue, editorId, options);
                         // A null child on either side is passed on and its own descriptors are
                         // read from that null value.
-                        childTypes.AddRange(childChanges);
+                        childObjectChanges.AddRange(childChanges);
                     }
                     else if (oldValue != null || newValue != null)
                     {
@@ -141,7 +141,7 @@ namespace MediaBrowser.Controller.GenericEdit.PropertyDiff
             }
 
             // add all changes from all child objects to the end
-            changes.AddRange(childTypes);
+            changes.AddRange(childObjectChanges);
 
             return changes;
         }
