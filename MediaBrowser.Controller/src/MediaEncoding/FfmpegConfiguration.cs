@@ -18,8 +18,7 @@ namespace MediaBrowser.Controller.MediaEncoding
             DetectPath = detectPath;
             // A null list becomes empty, so ApplyVariables can iterate without a null check and
             // then leaves the environment untouched.
-            variables = variables ?? new VariableSetting[] { };
-            EnvironmentVariables = variables;
+            EnvironmentVariables = variables ?? new VariableSetting[] { };
         }
         public string EncoderPath { get; }
         public string ProbePath { get; }

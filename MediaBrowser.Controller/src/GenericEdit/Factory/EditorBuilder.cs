@@ -42,8 +42,7 @@ namespace MediaBrowser.Controller.GenericEdit.Factory
         {
             var objectProperties = TypeDescriptor.GetProperties(editObject);
             var childEditors = CreateEditors(objectProperties, null, options, editorFactory);
-            var rootEditor = new EditorRoot(rootTitle, childEditors.ToArray()) { Description = rootDescription };
-            return rootEditor;
+            return new EditorRoot(rootTitle, childEditors.ToArray()) { Description = rootDescription };
         }
 
         /// <summary>
