@@ -34,13 +34,13 @@ namespace MediaBrowser.Model.Media.Types
         ///     Gets the rate in 1024's of bits per second.
         /// </summary>
         /// <value>The rate in 1024's of bits per second.</value>
-        public double kbps => rate / 1024d;
+        public double kbps => (double)rate / factor;
 
         /// <summary>
         ///     Gets the rate in 1024*1024's of bits per second.
         /// </summary>
         /// <value>The rate in 1024*1024's of bits per second.</value>
-        public double Mbps => rate / 1024d / 1024d;
+        public double Mbps => (double)rate / factor / factor;
 
         /// <summary>
         /// Gets the value.
@@ -282,7 +282,7 @@ namespace MediaBrowser.Model.Media.Types
             // Math.Round uses banker's rounding by default, so a midway product such as 0.5 rounds
             // to the even neighbour; the cast from double truncates out-of-range values
             // unpredictably.
-            return new BitRate((long) Math.Round(rate * 1024));
+            return new BitRate((long) Math.Round(rate * factor));
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace MediaBrowser.Model.Media.Types
         {
             // 2.5 Mbps gives 2,621,440 bit/s; fractional results are rounded before truncation to
             // long.
-            return new BitRate((long) Math.Round(rate * 1024 * 1024));
+            return new BitRate((long) Math.Round(rate * factor * factor));
         }
     }
 }

@@ -18,7 +18,7 @@ namespace MediaBrowser.Providers.Collections
         /// </summary>
         protected override BaseItem[] GetChildrenForMetadataUpdates(BoxSet item)
         {
-            return ((Folder)item).GetItemList(new InternalItemsQuery
+            return item.GetItemList(new InternalItemsQuery
             {
                 Recursive = false
             });

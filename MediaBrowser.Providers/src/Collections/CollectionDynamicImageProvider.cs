@@ -21,10 +21,9 @@ namespace MediaBrowser.Providers.Collections
         }
 
         /// <summary>
-        /// Must match CollectionLazyImageProvider.StaticKey so the lazy provider can find this
-        /// collage.
+        /// The key of CollectionLazyImageProvider, so the lazy provider can find this collage.
         /// </summary>
-        public override string LazyImageKey => "boxsetcollage";
+        public override string LazyImageKey => CollectionLazyImageProvider.StaticKey;
 
         public override BaseItem[] GetItemsForCollage(BaseItem item, ImageType type)
         {
@@ -34,7 +33,7 @@ namespace MediaBrowser.Providers.Collections
 
             var query = new InternalItemsQuery
             {
-                OrderBy = new System.ValueTuple<string, SortOrder>[] { new System.ValueTuple<string, SortOrder>("Random", SortOrder.Ascending) }
+                OrderBy = new[] { ("Random", SortOrder.Ascending) }
             };
 
             return collection

@@ -10,8 +10,8 @@ namespace MediaBrowser.Providers.Collections
     public class CollectionLazyImageProvider : BaseLazyCollageImageProvider
     {
         /// <summary>
-        /// Must equal CollectionDynamicImageProvider.LazyImageKey or the collage cannot be produced
-        /// on demand.
+        /// CollectionDynamicImageProvider reads this constant as its lazy key, so changing it changes
+        /// both sides.
         /// </summary>
         public const string StaticKey = "boxsetcollage";
 

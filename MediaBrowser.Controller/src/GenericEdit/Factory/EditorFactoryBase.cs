@@ -94,12 +94,12 @@ namespace MediaBrowser.Controller.GenericEdit.Factory
                 case TypeCode.Byte:
                     numeric.DecimalPlaces = 0;
                     numeric.MinValue = 0;
-                    numeric.MaxValue = 255;
+                    numeric.MaxValue = byte.MaxValue;
                     break;
                 case TypeCode.Char:
                     numeric.DecimalPlaces = 0;
                     numeric.MinValue = 0;
-                    numeric.MaxValue = 65535;
+                    numeric.MaxValue = char.MaxValue;
                     break;
                 case TypeCode.Decimal:
                     numeric.DecimalPlaces = 6;
@@ -139,7 +139,7 @@ namespace MediaBrowser.Controller.GenericEdit.Factory
                 case TypeCode.UInt16:
                     numeric.DecimalPlaces = 0;
                     numeric.MinValue = 0;
-                    numeric.MaxValue = 65535;
+                    numeric.MaxValue = ushort.MaxValue;
                     break;
                 case TypeCode.UInt32:
                     numeric.DecimalPlaces = 0;
